@@ -17,7 +17,7 @@ void Send (string message) {
 Send("Awake");
 Send("Start");
 Console.WriteLine($"Ads_Controller.Instance is the controller: {Ads_Controller.Instance == controller}");
-for (int frame = 1; frame <= int.Parse(args[1]); frame++) {
+for (int frame = 1, frames = int.Parse(args[1]); frame <= frames; frame++) {
 	Send("Update");
 	Console.WriteLine($"frame {frame}: intensity {test.PointLght.intensity}");
 }
